@@ -1,0 +1,11 @@
+using System;
+
+namespace PELTANIX.VUE.Common.Entities
+{
+    public class PELTANIXAllowHTML : Attribute
+    {
+        public PELTANIXAllowHTML()
+        {
+        }
+    }
+}
