@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using PELTANIX.VUE.Common.Entities.LinkedData;
 
 
 namespace PELTANIX.VUE.Common.Entities.Rules

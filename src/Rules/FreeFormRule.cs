@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using PELTANIX.VUE.Common.Entities.UI;
 
 namespace PELTANIX.VUE.Common.Entities.Rules
 {

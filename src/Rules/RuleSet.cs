@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using PELTANIX.VUE.Common.Entities.UI;
 
 namespace PELTANIX.VUE.Common.Entities.Rules
 {
