@@ -531,7 +531,7 @@ namespace PELTANIX.VUE.Common.Entities
                 xElement.Value = xmlDocument.Value;
                 foreach (XAttribute attribute in xmlDocument.Attributes())
                 {
-                    if (!attribute.Name.NamespaceName.Contains("xmlns"))
+                    if (!attribute.IsNamespaceDeclaration)
                     {
                         xElement.Add(attribute);
                     }
