@@ -814,7 +814,7 @@ namespace PELTANIX.VUE.Common.Entities
                         if (performValidation)
                         {
                             //Invoke CommonData.ValidateCustomDBRules
-                            var vuAssembly = Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase), "PELTANIX.VUE.Common.Data.dll").Replace(@"file:\", ""));
+                            var vuAssembly = Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath), "PELTANIX.VUE.Common.Data.dll"));
                             if (vuAssembly != null)
                             {
                                 var instance = vuAssembly.GetType("PELTANIX.VUE.Common.Data.CommonData", true, true)
