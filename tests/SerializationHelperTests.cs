@@ -1,0 +1,29 @@
+using Xunit;
+
+namespace PELTANIX.VUE.Common.Entities.Tests
+{
+    public class SerializationHelperTests
+    {
+        [Fact]
+        public void EachSerializerRoundTripsItsContract()
+        {
+            var filter = new Filter { FilterName = "Open" };
+            filter.Condition.Add(new Condition { FilterDetailID = 3 });
+            var section = new QuestionnaireSection { Title = "Safety", SortOrder = 2 };
+            var condition = new Condition { FilterDetailID = 5, DisplayText = "Status is Open" };
+
+            Filter filterCopy = SerializationHelper.DeserializeXMLToObject<Filter>(
+                SerializationHelper.SerializeObjectToXML(filter, SerializerType.DataContractSerializer), SerializerType.DataContractSerializer);
+            QuestionnaireSection sectionCopy = SerializationHelper.DeserializeXMLToObject<QuestionnaireSection>(
+                SerializationHelper.SerializeObjectToXML(section, SerializerType.NetDataContractSerializer), SerializerType.NetDataContractSerializer);
+            Condition conditionCopy = SerializationHelper.DeserializeXMLToObject<Condition>(
+                SerializationHelper.SerializeObjectToXML(condition, SerializerType.XmlSerializer), SerializerType.XmlSerializer);
+
+            Assert.Equal("Open", filterCopy.FilterName);
+            Assert.Equal(3, filterCopy.Condition[0].FilterDetailID);
+            Assert.Equal("Safety", sectionCopy.Title);
+            Assert.Equal(2, sectionCopy.SortOrder);
+            Assert.Equal("Status is Open", conditionCopy.DisplayText);
+        }
+    }
+}
