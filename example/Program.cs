@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using PELTANIX.VUE.Common.Entities;
 
 namespace PELTANIX.VUE.Common.Entities.Example
 {
