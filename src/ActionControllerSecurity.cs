@@ -8,10 +8,15 @@ namespace PELTANIX.VUE.Common.Entities
     [DataContract(Namespace = "http://www.entities.example")]
     public class ActionControllerSecurity
     {
+        [DataMember]
         public string ActionName { get; set; }
+        [DataMember]
         public string ControllerName { get; set; }
+        [DataMember]
         public string SACode { get; set; }
+        [DataMember]
         public string ApplicationName { get; set; }
+        [DataMember]
         public int UserID { get; set; }
     }
 
@@ -21,10 +26,15 @@ namespace PELTANIX.VUE.Common.Entities
     {
         #region PROPERTIES
 
+        [DataMember]
         public string ActionName { get; set; }
+        [DataMember]
         public string ControllerName { get; set; }
+        [DataMember]
         public string SACode { get; set; }
+        [DataMember]
         public string ApplicationName { get; set; }
+        [DataMember]
         public bool IsValid { get; set; }
 
         #endregion

@@ -633,16 +633,19 @@ namespace PELTANIX.VUE.Common.Entities
         /// <summary>
         /// Gets or sets the GUID property value
         /// </summary>
+        [DataMember]
         public string GUID { get; set; }
 
         /// <summary>
         /// Gets or sets the ParentGUID property value
         /// </summary>
+        [DataMember]
         public string ParentGUID { get; set; }
 
         /// <summary>
         /// Gets or sets the XMLRepresentation property value
         /// </summary>
+        [DataMember]
         public string XMLRepresentation { get; set; }
 
         #endregion
@@ -663,21 +666,25 @@ namespace PELTANIX.VUE.Common.Entities
         /// <summary>
         /// Gets or sets the Tabs property value
         /// </summary> 
+        [DataMember]
         public System.Collections.Generic.List<PageContentDetailParts> Tabs { get; set; }
 
         /// <summary>
         /// Gets or sets the TabItems property value
         /// </summary> 
+        [DataMember]
         public System.Collections.Generic.List<PageContentDetailParts> TabItems { get; set; }
 
         /// <summary>
         /// Gets or sets the Sections property value
         /// </summary> 
+        [DataMember]
         public System.Collections.Generic.List<PageContentDetailParts> Sections { get; set; }
 
         /// <summary>
         /// Gets or sets the SectionCogItems property value
         /// </summary> 
+        [DataMember]
         public System.Collections.Generic.List<PageContentDetailParts> SectionCogItems { get; set; }
         #endregion
     }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xunit;
 
 namespace PELTANIX.VUE.Common.Entities.Tests
@@ -24,6 +25,27 @@ namespace PELTANIX.VUE.Common.Entities.Tests
             Assert.Equal("Safety", sectionCopy.Title);
             Assert.Equal(2, sectionCopy.SortOrder);
             Assert.Equal("Status is Open", conditionCopy.DisplayText);
+        }
+
+        [Fact]
+        public void ContractsOutsideBaseEntityCarryEachMember()
+        {
+            var security = new ActionControllerSecurity { ActionName = "Edit", UserID = 9 };
+            var right = new ActionControllerRight { ControllerName = "Request", IsValid = true };
+            var page = new PageContentDetailComposite { Tabs = new List<PageContentDetailParts> { new PageContentDetailParts { GUID = "tab-1" } } };
+
+            ActionControllerSecurity securityCopy = SerializationHelper.DeserializeXMLToObject<ActionControllerSecurity>(
+                SerializationHelper.SerializeObjectToXML(security));
+            ActionControllerRight rightCopy = SerializationHelper.DeserializeXMLToObject<ActionControllerRight>(
+                SerializationHelper.SerializeObjectToXML(right));
+            PageContentDetailComposite pageCopy = SerializationHelper.DeserializeXMLToObject<PageContentDetailComposite>(
+                SerializationHelper.SerializeObjectToXML(page));
+
+            Assert.Equal("Edit", securityCopy.ActionName);
+            Assert.Equal(9, securityCopy.UserID);
+            Assert.Equal("Request", rightCopy.ControllerName);
+            Assert.True(rightCopy.IsValid);
+            Assert.Equal("tab-1", pageCopy.Tabs[0].GUID);
         }
     }
 }
