@@ -1043,11 +1043,11 @@ namespace PELTANIX.VUE.Common.Entities
             {
                 System.IO.MemoryStream entityXMLMS = new System.IO.MemoryStream();
                 System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(typeof(T));
-                System.Xml.XmlTextWriter xmlWriter = new System.Xml.XmlTextWriter(entityXMLMS, Encoding.ASCII);
+                System.Xml.XmlTextWriter xmlWriter = new System.Xml.XmlTextWriter(entityXMLMS, new UTF8Encoding(false));
                 xs.Serialize(xmlWriter, obj);
 
                 entityXMLMS = (System.IO.MemoryStream)xmlWriter.BaseStream;
-                serializedXML = new ASCIIEncoding().GetString(entityXMLMS.ToArray());
+                serializedXML = Encoding.UTF8.GetString(entityXMLMS.ToArray());
             }
 
             return serializedXML;
@@ -1089,7 +1089,7 @@ namespace PELTANIX.VUE.Common.Entities
             {
                 System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(typeof(T));
 
-                System.IO.MemoryStream entityXMLMS = new System.IO.MemoryStream(new ASCIIEncoding().GetBytes(serializedXml));
+                System.IO.MemoryStream entityXMLMS = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(serializedXml));
                 System.Xml.XmlTextWriter xmlWriter = new System.Xml.XmlTextWriter(entityXMLMS, Encoding.ASCII);
 
                 return (T)xs.Deserialize(entityXMLMS);

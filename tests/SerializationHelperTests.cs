@@ -11,7 +11,7 @@ namespace PELTANIX.VUE.Common.Entities.Tests
             var filter = new Filter { FilterName = "Open" };
             filter.Condition.Add(new Condition { FilterDetailID = 3 });
             var section = new QuestionnaireSection { Title = "Safety", SortOrder = 2 };
-            var condition = new Condition { FilterDetailID = 5, DisplayText = "Status is Open" };
+            var condition = new Condition { FilterDetailID = 5, DisplayText = "Statut: déjà ouvert" };
 
             Filter filterCopy = SerializationHelper.DeserializeXMLToObject<Filter>(
                 SerializationHelper.SerializeObjectToXML(filter, SerializerType.DataContractSerializer), SerializerType.DataContractSerializer);
@@ -24,7 +24,7 @@ namespace PELTANIX.VUE.Common.Entities.Tests
             Assert.Equal(3, filterCopy.Condition[0].FilterDetailID);
             Assert.Equal("Safety", sectionCopy.Title);
             Assert.Equal(2, sectionCopy.SortOrder);
-            Assert.Equal("Status is Open", conditionCopy.DisplayText);
+            Assert.Equal("Statut: déjà ouvert", conditionCopy.DisplayText);
         }
 
         [Fact]
