@@ -1033,6 +1033,7 @@ namespace PELTANIX.VUE.Common.Entities
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
 
                     writer.Flush();
