@@ -373,8 +373,6 @@ namespace PELTANIX.VUE.Common.Entities
         {
             string serializeEntity = SerializationHelper.SerializeObjectToXML<BaseEntity>(this, SerializerType.DataContractSerializer);
 
-            XElement xmlEntity = XElement.Parse(serializeEntity);
-
             XDocument xDocEntityXML = XDocument.Parse(serializeEntity);
             RemoveExtraNodesFromEntityXML(xDocEntityXML);
 
@@ -394,8 +392,6 @@ namespace PELTANIX.VUE.Common.Entities
         public static XmlDocument GetEntityXML<T>(T entity, string entityName)
         {
             string serializedEntity = SerializationHelper.SerializeObjectToXML<T>(entity, SerializerType.DataContractSerializer);
-
-            XElement xmlEntity = XElement.Parse(serializedEntity);
 
             XDocument xDocEntityXML = XDocument.Parse(serializedEntity);
             ConvertObjectResponseASXMLResponse<T>(entity, xDocEntityXML);
@@ -505,14 +501,13 @@ namespace PELTANIX.VUE.Common.Entities
         private static void ConvertObjectEntityStateXMLEntityState<T>(T entity, XmlDocument xmldEntityXML)
         {
 
-            var objectEntity = entity;
-            BaseEntity be = objectEntity as BaseEntity;
-            var node = xmldEntityXML.GetElementsByTagName("ENTITYSTATE");
+            BaseEntity be = entity as BaseEntity;
+            var nodes = xmldEntityXML.GetElementsByTagName("ENTITYSTATE");
             var entityState = (int)be.EntityState;
 
-            foreach (var element in node)
+            foreach (XmlNode element in nodes)
             {
-                ((XmlNode)element).InnerText = entityState.ToString();
+                element.InnerText = entityState.ToString();
             }
 
         }
