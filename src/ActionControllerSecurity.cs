@@ -5,7 +5,7 @@ namespace PELTANIX.VUE.Common.Entities
     using System.Runtime.Serialization;
 
     [Serializable]
-    [DataContract(Namespace = "http://www.entities.example")]
+    [DataContract(Namespace = Globals.ServicesURI)]
     public class ActionControllerSecurity
     {
         [DataMember]
@@ -21,7 +21,7 @@ namespace PELTANIX.VUE.Common.Entities
     }
 
     [Serializable]
-    [DataContract(Namespace = "http://www.entities.example")]
+    [DataContract(Namespace = Globals.ServicesURI)]
     public class ActionControllerRight
     {
         #region PROPERTIES

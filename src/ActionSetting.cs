@@ -7,7 +7,7 @@ namespace PELTANIX.VUE.Common.Entities
     /// Class to implement Transaction Action Settings
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.entities.example")]
+    [DataContract(Namespace = Globals.ServicesURI)]
     public class ActionSetting
     {
         #region CLASS CONTSRUCTOR

@@ -7,7 +7,7 @@ namespace PELTANIX.VUE.Common.Entities
     /// Model for Additional Data List
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.entities.example")]
+    [DataContract(Namespace = Globals.ServicesURI)]
     public class AdditionalData
     {   /// <summary>
         /// class contructor

@@ -17,13 +17,14 @@ namespace PELTANIX.VUE.Common.Entities
     using System.Text;
     using System.Xml;
     using System.Xml.Linq;
+    using System.Xml.Schema;
     using System.Xml.Serialization;
 
     /// <summary>
     /// Base Entity for all Entities and its transaction workflow
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.entities.example")]
+    [DataContract(Namespace = Globals.ServicesURI)]
     public abstract class BaseEntity : IExtensibleDataObject
     {
         #region CLASS VARIABLES
@@ -549,7 +550,7 @@ namespace PELTANIX.VUE.Common.Entities
             strEntityXML = strEntityXML
                 .Insert(
                 iIndexOf,
-                $" xmlns=\"{"http://www.vuexml.example"}\"");
+                " xmlns=\"http://www.vuexml.example\"");
 
             return strEntityXML;
         }
@@ -561,8 +562,8 @@ namespace PELTANIX.VUE.Common.Entities
         /// <returns>Returns the trimmed string</returns>
         internal static string RemoveEntityNamespace(string strEntity)
         {
-            strEntity = strEntity.Replace($" xmlns=\"{"http://www.entities.example"}\"", string.Empty);
-            strEntity = strEntity.Replace($"xmlns:i=\"{"http://www.w3.org/2001/XMLSchema-instance"}\"", string.Empty);
+            strEntity = strEntity.Replace($" xmlns=\"{Globals.ServicesURI}\"", string.Empty);
+            strEntity = strEntity.Replace($"xmlns:i=\"{XmlSchema.InstanceNamespace}\"", string.Empty);
             strEntity = strEntity.Replace(" xmlns=\"\"", string.Empty);
 
             return strEntity;

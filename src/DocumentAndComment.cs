@@ -6,7 +6,7 @@ using System.Web;
 namespace PELTANIX.VUE.Common.Entities
 { 
     [Serializable]
-    [DataContract(Namespace = "http://www.entities.example")]
+    [DataContract(Namespace = Globals.ServicesURI)]
     public class  DocumentAndComment
         {
         [DataMember]

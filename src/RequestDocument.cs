@@ -7,7 +7,7 @@ namespace PELTANIX.VUE.Common.Entities
     /// Model for DocumentSubmission Entity
     /// </summary>
     [Serializable]
-    [DataContract(Namespace = "http://www.entities.example")]
+    [DataContract(Namespace = Globals.ServicesURI)]
     public class RequestDocument
     {
         #region CLASS CONSTRUCTOR
