@@ -1006,9 +1006,9 @@ namespace PELTANIX.VUE.Common.Entities
                 using (var memoryStream = new System.IO.MemoryStream())
                 {
                     dcSerializer.WriteObject(memoryStream, obj);
-                    byte[] json = new byte[memoryStream.Length];
-                    Buffer.BlockCopy(memoryStream.GetBuffer(), 0, json, 0, (int)memoryStream.Length);
-                    serializedXML = Encoding.UTF8.GetString(json);
+                    byte[] xmlBytes = new byte[memoryStream.Length];
+                    Buffer.BlockCopy(memoryStream.GetBuffer(), 0, xmlBytes, 0, (int)memoryStream.Length);
+                    serializedXML = Encoding.UTF8.GetString(xmlBytes);
                 }
             }
             else if (serializerType == SerializerType.NetDataContractSerializer)
@@ -1022,19 +1022,7 @@ namespace PELTANIX.VUE.Common.Entities
 
                 using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(entityXMLSB, writerSettings))
                 {
-                    if (serializer == null)
-                    {
-                        serializer = new System.Runtime.Serialization.NetDataContractSerializer();
-                    }
-
-                    try
-                    {
-                        serializer.WriteObject(writer, obj);
-                    }
-                    catch (Exception)
-                    {
-                        throw;
-                    }
+                    serializer.WriteObject(writer, obj);
 
                     writer.Flush();
                     serializedXML = entityXMLSB.ToString();
@@ -1047,7 +1035,6 @@ namespace PELTANIX.VUE.Common.Entities
                 System.Xml.XmlTextWriter xmlWriter = new System.Xml.XmlTextWriter(entityXMLMS, new UTF8Encoding(false));
                 xs.Serialize(xmlWriter, obj);
 
-                entityXMLMS = (System.IO.MemoryStream)xmlWriter.BaseStream;
                 serializedXML = Encoding.UTF8.GetString(entityXMLMS.ToArray());
             }
 
@@ -1091,7 +1078,6 @@ namespace PELTANIX.VUE.Common.Entities
                 System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(typeof(T));
 
                 System.IO.MemoryStream entityXMLMS = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(serializedXml));
-                System.Xml.XmlTextWriter xmlWriter = new System.Xml.XmlTextWriter(entityXMLMS, Encoding.ASCII);
 
                 return (T)xs.Deserialize(entityXMLMS);
             }
